@@ -1,0 +1,7 @@
+#:project src
+#:property PublishAot=false
+using GameplayEntities;
+
+new maybenosax.Plugin();
+foreach (var name in args)
+    new PlayerEntity { character = Enum.Parse<Character>(name) }.MaybeSax();
