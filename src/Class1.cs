@@ -30,7 +30,7 @@ namespace maybenosax
                 // Random.Range with int arguments excludes the maximum, so sfx values run 0 to
                 // 105.
                 Sfx sfx = (Sfx)UnityEngine.Random.Range(0, 106);
-                AudioHandler.PlaySfx(__instance as PlayerEntity, sfx);
+                AudioHandler.PlaySfx(character, sfx);
             }
             // Returning false from a Harmony prefix skips the original MaybeSax entirely, so no
             // character ever gets the sax sound.
